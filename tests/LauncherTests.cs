@@ -128,6 +128,13 @@ namespace CyvoMex.Tests
         {
             var form = Open();
             form.Button2.PerformClick();
+            // The window manager minimizes the window a moment later.
+            for (int i = 0; i < 100 && form.WindowState != FormWindowState.Minimized; i++)
+            {
+                System.Threading.Thread.Sleep(20);
+                Application.DoEvents();
+            }
+
             Assert.Equal(FormWindowState.Minimized, form.WindowState);
             form.Button1.PerformClick();
             Assert.True(form.IsDisposed);
