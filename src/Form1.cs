@@ -106,6 +106,7 @@ namespace CyvoMex
                 FileSystem.FileOpen(3, Application.StartupPath + @"\mine\data\nickname.txt", OpenMode.Output, OpenAccess.Default, OpenShare.Default, -1);
                 FileSystem.Print(3, TextBox5.Text);
                 FileSystem.FileClose(new int[] { 3 });
+                VBMath.Randomize();
                 FileSystem.FileOpen(2, Application.StartupPath + @"\mine\data\uuid.txt", OpenMode.Output, OpenAccess.Default, OpenShare.Default, -1);
                 FileSystem.Print(2, ("01235000" + "-" + Conversion.Str(Math.Round(9000.0f * VBMath.Rnd() + 1000.0f)) + "-" + Conversion.Str(Math.Round(9000.0f * VBMath.Rnd() + 1000.0f)) + "-" + Conversion.Str(Math.Round(9000.0f * VBMath.Rnd() + 1000.0f)) + "-" + Conversion.Str(Math.Round(900000.0f * VBMath.Rnd() + 100000.0f)) + Conversion.Str(Math.Round(900000.0f * VBMath.Rnd() + 100000.0f))).Replace(" ", ""));
                 FileSystem.FileClose(new int[] { 2 });
