@@ -29,11 +29,17 @@ namespace CyvoMex.Tests
         private static void Raise(Control control, string name, EventArgs e) =>
             control.GetType().GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(control, new object[] { e });
 
+        private static Bitmap Render(Control control)
+        {
+            var bitmap = new Bitmap(control.Width, control.Height);
+            control.DrawToBitmap(bitmap, new Rectangle(Point.Empty, control.Size));
+            return bitmap;
+        }
+
         private static Color Pixel(Control control, int x, int y)
         {
-            using (var bitmap = new Bitmap(control.Width, control.Height))
+            using (var bitmap = Render(control))
             {
-                control.DrawToBitmap(bitmap, new Rectangle(Point.Empty, control.Size));
                 return bitmap.GetPixel(x, y);
             }
         }
@@ -48,7 +54,10 @@ namespace CyvoMex.Tests
                 Assert.Equal(form.ClientSize, form.AzenisForm1.Size);
                 Assert.NotNull(form.AzenisForm1.BackgroundImage);
                 Assert.Equal("FenviNorRPG 1.12.2", form.AzenisCombobox1.Text);
-                Assert.Contains(Enumerable.Range(10, form.AzenisCombobox1.Width / 2), x => Pixel(form.AzenisCombobox1, x, form.AzenisCombobox1.Height / 2).R > 100);
+                using (var list = Render(form.AzenisCombobox1))
+                {
+                    Assert.Contains(Enumerable.Range(10, list.Width / 2), x => list.GetPixel(x, list.Height / 2).R > 100);
+                }
             }
         }
 
