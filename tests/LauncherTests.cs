@@ -5,6 +5,7 @@ using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
+using Microsoft.VisualBasic;
 using Xunit;
 
 namespace CyvoMex.Tests
@@ -97,11 +98,21 @@ namespace CyvoMex.Tests
             using (var form = Open())
             {
                 form.TextBox5.Text = "Steve";
-                // No mine/start.bat beside the tests: Process.Start stops the job right after the two files are written.
-                var error = Assert.Throws<TargetInvocationException>(() => Raise(form.AzenisButton1, "OnClick", EventArgs.Empty));
-                Assert.IsType<Win32Exception>(error.InnerException);
+                string Start()
+                {
+                    // Each start begins from the same generator state, as each new process does: only Randomize makes the ids differ.
+                    VBMath.Rnd(-1);
+                    System.Threading.Thread.Sleep(100);
+                    // No mine/start.bat beside the tests: Process.Start stops the job right after the two files are written.
+                    var error = Assert.Throws<TargetInvocationException>(() => Raise(form.AzenisButton1, "OnClick", EventArgs.Empty));
+                    Assert.IsType<Win32Exception>(error.InnerException);
+                    return File.ReadAllText(Data("uuid.txt"));
+                }
+
+                string first = Start();
                 Assert.Equal("Steve", File.ReadAllText(Data("nickname.txt")));
-                Assert.Matches(@"^01235000-\d{4}-\d{4}-\d{4}-\d{12}$", File.ReadAllText(Data("uuid.txt")));
+                Assert.Matches(@"^01235000-\d{4}-\d{4}-\d{4}-\d{12}$", first);
+                Assert.NotEqual(first, Start());
             }
         }
 
