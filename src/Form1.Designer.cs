@@ -85,7 +85,7 @@ namespace CyvoMex
             // 
             // Button2
             // 
-            Button2.Anchor = (AnchorStyles)(AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right);
+            Button2.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
             Button2.BackgroundImageLayout = ImageLayout.Center;
             Button2.Image = My.Resources.Resources.btn2;
             Button2.Location = new Point(740, 7);
@@ -97,7 +97,7 @@ namespace CyvoMex
             // 
             // Button1
             // 
-            Button1.Anchor = (AnchorStyles)(AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right);
+            Button1.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
             Button1.BackgroundImageLayout = ImageLayout.Stretch;
             Button1.Image = My.Resources.Resources.btnex;
             Button1.Location = new Point(763, 7);
@@ -125,7 +125,7 @@ namespace CyvoMex
             // 
             // Label1
             // 
-            Label1.Anchor = (AnchorStyles)(AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right);
+            Label1.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
             Label1.AutoSize = true;
             Label1.BackColor = Color.Transparent;
             Label1.Font = new Font("Segoe UI", 70F);

@@ -80,7 +80,7 @@ namespace CyvoMex
                     hasNick = false; // Сброс флага, если поле пустое
                 }
             }
-            else if ((int)TextBox5.ForeColor.R != 105)
+            else if (TextBox5.ForeColor.R != 105)
             {
                 TextBox5.ForeColor = Color.FromArgb(105, 142, 150);
                 TextBox5.Text = "";
