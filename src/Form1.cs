@@ -45,14 +45,14 @@ namespace CyvoMex
             {
                 FileSystem.FileOpen(4, Application.StartupPath + @"\mine\data\nickname.txt", OpenMode.Output, OpenAccess.Default, OpenShare.Default, -1);
                 FileSystem.Print(4, "Nickname");
-                FileSystem.FileClose(new int[] { 4 });
+                FileSystem.FileClose(4);
             }
 
             if (!File.Exists(Application.StartupPath + @"\mine\data\uuid.txt"))
             {
                 FileSystem.FileOpen(5, Application.StartupPath + @"\mine\data\uuid.txt", OpenMode.Output, OpenAccess.Default, OpenShare.Default, -1);
                 FileSystem.Print(5, "");
-                FileSystem.FileClose(new int[] { 5 });
+                FileSystem.FileClose(5);
             }
 
             TextBox5.ForeColor = Color.FromArgb(105, 142, 150);
@@ -105,11 +105,11 @@ namespace CyvoMex
             {
                 FileSystem.FileOpen(3, Application.StartupPath + @"\mine\data\nickname.txt", OpenMode.Output, OpenAccess.Default, OpenShare.Default, -1);
                 FileSystem.Print(3, TextBox5.Text);
-                FileSystem.FileClose(new int[] { 3 });
+                FileSystem.FileClose(3);
                 VBMath.Randomize();
                 FileSystem.FileOpen(2, Application.StartupPath + @"\mine\data\uuid.txt", OpenMode.Output, OpenAccess.Default, OpenShare.Default, -1);
                 FileSystem.Print(2, ("01235000" + "-" + Conversion.Str(Math.Round(9000.0f * VBMath.Rnd() + 1000.0f)) + "-" + Conversion.Str(Math.Round(9000.0f * VBMath.Rnd() + 1000.0f)) + "-" + Conversion.Str(Math.Round(9000.0f * VBMath.Rnd() + 1000.0f)) + "-" + Conversion.Str(Math.Round(900000.0f * VBMath.Rnd() + 100000.0f)) + Conversion.Str(Math.Round(900000.0f * VBMath.Rnd() + 100000.0f))).Replace(" ", ""));
-                FileSystem.FileClose(new int[] { 2 });
+                FileSystem.FileClose(2);
                 if (Operators.ConditionalCompareObjectEqual(AzenisCombobox1.SelectedValue, 0, true))
                 {
                     p = Process.Start(Application.StartupPath + @"\mine\start.bat");
