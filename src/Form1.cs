@@ -43,14 +43,14 @@ namespace CyvoMex
             TextBox5.ForeColor = Color.FromArgb(70, 95, 100);
             if (!File.Exists(Application.StartupPath + @"\mine\data\nickname.txt"))
             {
-                FileSystem.FileOpen(4, Application.StartupPath + @"\mine\data\nickname.txt", OpenMode.Output, OpenAccess.Default, OpenShare.Default, -1);
+                FileSystem.FileOpen(4, Application.StartupPath + @"\mine\data\nickname.txt", OpenMode.Output);
                 FileSystem.Print(4, "Nickname");
                 FileSystem.FileClose(4);
             }
 
             if (!File.Exists(Application.StartupPath + @"\mine\data\uuid.txt"))
             {
-                FileSystem.FileOpen(5, Application.StartupPath + @"\mine\data\uuid.txt", OpenMode.Output, OpenAccess.Default, OpenShare.Default, -1);
+                FileSystem.FileOpen(5, Application.StartupPath + @"\mine\data\uuid.txt", OpenMode.Output);
                 FileSystem.Print(5, "");
                 FileSystem.FileClose(5);
             }
@@ -103,11 +103,11 @@ namespace CyvoMex
         {
             if (Operators.CompareString(TextBox5.Text.Replace(" ", ""), "", true) != 0 & Operators.CompareString(TextBox5.Text.Replace(" ", ""), "Nickname", true) != 0)
             {
-                FileSystem.FileOpen(3, Application.StartupPath + @"\mine\data\nickname.txt", OpenMode.Output, OpenAccess.Default, OpenShare.Default, -1);
+                FileSystem.FileOpen(3, Application.StartupPath + @"\mine\data\nickname.txt", OpenMode.Output);
                 FileSystem.Print(3, TextBox5.Text);
                 FileSystem.FileClose(3);
                 VBMath.Randomize();
-                FileSystem.FileOpen(2, Application.StartupPath + @"\mine\data\uuid.txt", OpenMode.Output, OpenAccess.Default, OpenShare.Default, -1);
+                FileSystem.FileOpen(2, Application.StartupPath + @"\mine\data\uuid.txt", OpenMode.Output);
                 FileSystem.Print(2, ("01235000" + "-" + Conversion.Str(Math.Round(9000.0f * VBMath.Rnd() + 1000.0f)) + "-" + Conversion.Str(Math.Round(9000.0f * VBMath.Rnd() + 1000.0f)) + "-" + Conversion.Str(Math.Round(9000.0f * VBMath.Rnd() + 1000.0f)) + "-" + Conversion.Str(Math.Round(900000.0f * VBMath.Rnd() + 100000.0f)) + Conversion.Str(Math.Round(900000.0f * VBMath.Rnd() + 100000.0f))).Replace(" ", ""));
                 FileSystem.FileClose(2);
                 if (Operators.ConditionalCompareObjectEqual(AzenisCombobox1.SelectedValue, 0, true))
