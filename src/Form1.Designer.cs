@@ -1,12 +1,10 @@
-using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
-using CyvoMex;
 using Microsoft.VisualBasic.CompilerServices;
 
 namespace CyvoMex
 {
-    [global::Microsoft.VisualBasic.CompilerServices.DesignerGenerated]
+    [DesignerGenerated]
     public partial class Form1 : Form
     {
         private System.ComponentModel.IContainer components;
