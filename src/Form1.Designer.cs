@@ -14,7 +14,7 @@ namespace CyvoMex
         {
             try
             {
-                if (disposing && components is object)
+                if (disposing && components != null)
                 {
                     components.Dispose();
                 }
