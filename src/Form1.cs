@@ -32,7 +32,7 @@ namespace CyvoMex
             InitializeComponent();
         }
 
-        private bool hasNick; // Добавили переменную для отслеживания, введен ли ник
+        private bool hasNick; // Для отслеживания, введен ли ник
 
         [MethodImpl(MethodImplOptions.NoInlining | MethodImplOptions.NoOptimization)]
         private void Form1_Load(object sender, EventArgs e)
